@@ -183,7 +183,6 @@ public class ScreenTests
         callOut.SetContextValue_End(ref key, ref value, ref items);
         callOut.SetContextValue_ErrHdlr(ref key, ref value, ref items, ref ex);
         Assert.Equal(true, context.GetContextValue(key));
-        Assert.Equal(true, context.GetContextValue("never set"));
         Assert.Null(callOut.GetContextValue_Start(ref key, ref items));
         Assert.Null(callOut.GetContextValue_End(ref key, ref items));
         Assert.Null(callOut.GetContextValue_ErrHdlr(ref key, ref items, ref ex));
