@@ -6,7 +6,7 @@ using System.IO;
 using System.Web;
 using System.Web.SessionState;
 using System.Xml;
-using Ramco.VW.RT.State;
+using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.Web.Controls;
 
 namespace Ramco.VW.RT.Web.Core
@@ -81,7 +81,7 @@ namespace Ramco.VW.RT.State
 
     public interface ISessionManager
     {
-        Ramco.VW.RT.Web.Core.IMessage GetMessageObject();
+        IMessage GetMessageObject();
     }
 
     /// <summary>
@@ -89,9 +89,9 @@ namespace Ramco.VW.RT.State
     /// </summary>
     public class SessionManager : ISessionManager
     {
-        private readonly Ramco.VW.RT.Web.Core.Message message = new Ramco.VW.RT.Web.Core.Message();
+        private readonly Message message = new Message();
 
-        public Ramco.VW.RT.Web.Core.IMessage GetMessageObject()
+        public IMessage GetMessageObject()
         {
             return message;
         }
