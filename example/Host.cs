@@ -12,7 +12,7 @@ static class Host
 {
     static int Main(string[] args)
     {
-        SessionManager signedIn = SessionManager.SignIn();
+        ISessionManager manager = SessionManager.SignIn();
         Assembly screens = Assembly.Load("cmpmodwp");
         Type type = args.Length >= 3 ? screens.GetType("cmpmodwp_." + args[0]) : null;
         if (type == null || args.Skip(3).Any(a => !a.Contains("=")))
@@ -27,7 +27,6 @@ static class Host
         IContext context = (IContext)screen;
         IIlboCallOut callOut = (IIlboCallOut)screen;
         Dictionary<string, object> items = new Dictionary<string, object>();
-        ISessionManager manager = signedIn;
         IMessage message = manager.GetMessageObject();
         IContext sessionContext = null;
         IScreenObjectLauncher launcher = null;
