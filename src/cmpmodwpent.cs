@@ -125,10 +125,8 @@ namespace cmpmodwp_
 			}
 			catch (Exception ex)
 			{
-                // string.Concat over the array yields the same text as the + chains elsewhere. A
-                // null link ID or item name becomes empty text instead of failing.
-                string[] arrOfInput = new string[] { "ep_ui_prf : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" };
-                FillMessageObject(string.Concat(arrOfInput), "ILBO0006", ex.Message);
+                // A null link ID or item name becomes empty text instead of failing.
+                FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
                 throw new Exception(ex.Message, ex);
 			}
 		}
@@ -710,8 +708,7 @@ namespace cmpmodwp_
 			}
 			catch (Exception ex)
 			{
-                string[] arrOfInput = new string[] { "cmpmodwpent : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" };
-                FillMessageObject(string.Concat(arrOfInput), "ILBO0006", ex.Message);
+                FillMessageObject("cmpmodwpent : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
                 throw new Exception(ex.Message, ex);
 			}
 
@@ -724,8 +721,7 @@ namespace cmpmodwp_
 			}
 			catch (Exception ex)
 			{
-                string[] arrOfInput = new string[] { "cmpmodwpent : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" };
-                FillMessageObject(string.Concat(arrOfInput), "ILBO0006", ex.Message);
+                FillMessageObject("cmpmodwpent : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
                 throw new Exception(ex.Message, ex);
 			}
 
@@ -738,8 +734,7 @@ namespace cmpmodwp_
 			}
 			catch (Exception ex)
 			{
-                string[] arrOfInput = new string[] { "cmpmodwpent : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" };
-                FillMessageObject(string.Concat(arrOfInput), "ILBO0006", ex.Message);
+                FillMessageObject("cmpmodwpent : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
                 throw new Exception(ex.Message, ex);
 			}
 
@@ -752,8 +747,7 @@ namespace cmpmodwp_
 			}
 			catch (Exception ex)
 			{
-                string[] arrOfInput = new string[] { "cmpmodwpent : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" };
-                FillMessageObject(string.Concat(arrOfInput), "ILBO0006", ex.Message);
+                FillMessageObject("cmpmodwpent : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
                 throw new Exception(ex.Message, ex);
 			}
 
@@ -766,8 +760,7 @@ namespace cmpmodwp_
 			}
 			catch (Exception ex)
 			{
-                string[] arrOfInput = new string[] { "cmpmodwpent : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" };
-                FillMessageObject(string.Concat(arrOfInput), "ILBO0006", ex.Message);
+                FillMessageObject("cmpmodwpent : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
                 throw new Exception(ex.Message, ex);
 			}
 
@@ -780,8 +773,7 @@ namespace cmpmodwp_
 			}
 			catch (Exception ex)
 			{
-                string[] arrOfInput = new string[] { "cmpmodwpent : GetDataItemInstances(sLinkID = \"", sLinkID, "\", sDataItemName = \"", sDataItemName, "\")" };
-                FillMessageObject(string.Concat(arrOfInput), "ILBO0006", ex.Message);
+                FillMessageObject("cmpmodwpent : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
                 throw new Exception(ex.Message, ex);
 			}
 
@@ -1835,7 +1827,7 @@ namespace cmpmodwp_
             // message.
             ISManager = (ISessionManager)(HttpContext.Current.Session["SessionManager"]);
             
-             msgOb = (IMessage)ISManager.GetMessageObject();
+             msgOb = ISManager.GetMessageObject();
 
 			//calling the method for adding the messages in the Message Object
 			msgOb.AddMessage(sErrNumber,sErrMessage,sMethod,String.Empty,"5");
