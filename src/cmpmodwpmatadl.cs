@@ -116,9 +116,7 @@ namespace cmpmodwp_
             {
                 // One instance is reported by default, so callers that loop over instances still
                 // visit the first one.
-                long lReturnValue = 1;
-
-                return lReturnValue;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -795,9 +793,7 @@ namespace cmpmodwp_
         {
             try
             {
-                long lReturnValue = 1;
-
-                return lReturnValue;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -810,9 +806,7 @@ namespace cmpmodwp_
         {
             try
             {
-                long lReturnValue = 1;
-
-                return lReturnValue;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -825,9 +819,7 @@ namespace cmpmodwp_
         {
             try
             {
-                long lReturnValue = 1;
-
-                return lReturnValue;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -840,9 +832,7 @@ namespace cmpmodwp_
         {
             try
             {
-                long lReturnValue = 1;
-
-                return lReturnValue;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -856,9 +846,7 @@ namespace cmpmodwp_
         {
             try
             {
-                long lReturnValue = 1;
-
-                return lReturnValue;
+                return 1;
             }
             catch (Exception exx1)
             {
@@ -871,9 +859,7 @@ namespace cmpmodwp_
         {
             try
             {
-                long lReturnValue = 1;
-
-                return lReturnValue;
+                return 1;
             }
             catch (Exception exx1)
             {
@@ -2005,8 +1991,6 @@ namespace cmpmodwp_
                 // The error number, message and method label go in as given. The empty string and
                 // "5" are passed unchanged for every entry.
                 oMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");                
-                // Returning straight after the add keeps the empty catch below for failures only.
-                return;
             }
             catch (Exception)
             {
